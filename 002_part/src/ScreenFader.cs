@@ -7,8 +7,8 @@ public partial class ScreenFader:MonoBehaviour{public ScreenFader(){disappear=tr
         color.a=alpha;
         this.renderer.material.color=color;
     }
-    // Runs whether or not disappear is set, so an opaque overlay loads Menu even when fading out.
-    if(this.renderer.material.color.a>=0.95f){Application.LoadLevel("Menu");
+    // Only an overlay that appears loads Menu, once it is nearly opaque.
+    if(disappear&&this.renderer.material.color.a>=0.95f){Application.LoadLevel("Menu");
 	}
     if(!disappear){
 		var fadedAlpha=(this.renderer.material.color.a-0.5f*Time.deltaTime);
@@ -17,4 +17,5 @@ public partial class ScreenFader:MonoBehaviour{public ScreenFader(){disappear=tr
         this.renderer.material.color=fadedColor;
 	}
 }
+public bool disappear;
 public virtual void Main(){}}
